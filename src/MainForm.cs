@@ -314,6 +314,10 @@ namespace FileRenamer
                         {
                             itemHidden = true;
                         }
+                        else
+                        {
+                            itemHidden = false; //files are listed hidden or not, whatever the folder view left here
+                        }
 
                         if (itemHidden == showHidden)
                         {
@@ -787,7 +791,6 @@ namespace FileRenamer
                             //number addition
                             if (this.counterMode == StringTable.TextEntry118())
                             {
-                                this.counterValue += this.incrementValue;
                                 this.counterText = (this.counterValue).ToString();
                             }//alfabetical
                             else if (this.counterMode == StringTable.TextEntry119())
@@ -857,7 +860,7 @@ namespace FileRenamer
                                 }
                             }
 
-                            this.counterValue++;
+                            this.counterValue += this.incrementValue;
                             this.renamedCount++;
 
                             //if i cancel
@@ -1472,6 +1475,10 @@ namespace FileRenamer
                         {
                             newExtension = txtFileExt.Text;
                         }
+                    }
+                    else
+                    {
+                        newExtension = txtFileExt.Text; //keep the extension shown
                     }
 
                     //create a newname and rename
@@ -3747,14 +3754,14 @@ namespace FileRenamer
         /// </summary>
         private void LoadServerInfo()
         {
-            this.serverResponse = RequestProductInfo(AppSettings.nr);
+            string response = RequestProductInfo(AppSettings.nr);
 
-            if (serverResponse.Contains(StringTable.TextEntry37()))
+            if (response.Contains(StringTable.TextEntry37()))
             {
                 try
                 {
                     o.ServerResponse fv = new o.ServerResponse();
-                    fv = Newtonsoft.Json.JsonConvert.DeserializeObject<o.ServerResponse>(serverResponse);
+                    fv = Newtonsoft.Json.JsonConvert.DeserializeObject<o.ServerResponse>(response);
 
                     if (fv.aol.Contains(StringTable.TextEntry332()))
                     {
@@ -3793,13 +3800,16 @@ namespace FileRenamer
                 try
                 {
                     o.ServerResponse fv = new o.ServerResponse();
-                    fv = Newtonsoft.Json.JsonConvert.DeserializeObject<o.ServerResponse>(serverResponse);
+                    fv = Newtonsoft.Json.JsonConvert.DeserializeObject<o.ServerResponse>(response);
 
                     AppSettings.ns = fv.aol;
                     AppSettings.pf = false;
                 }
                 catch { }
             }
+
+            //the answer is received once the licence state is stored, so that WaitForDownload shows it
+            this.serverResponse = response;
         }
     }
 }

@@ -1,0 +1,53 @@
+namespace FileRenamer
+{
+    using App.Strings;
+
+    /// <summary>
+    /// Settings kept in the program's config file (FileRenamer.exe.config)
+    /// </summary>
+    internal static class AppConfig
+    {
+        /// <summary>
+        /// Empty while the program asks before closing
+        /// </summary>
+        public static string ct = AppConfig.Read(StringTable.TextEntry3());
+
+        /// <summary>
+        /// Address of the product server
+        /// </summary>
+        public static string ServerAddress = AppConfig.Read(StringTable.TextEntry2());
+
+        /// <summary>
+        /// Opens the program's own config file, the same one for the program and its tests
+        /// </summary>
+        /// <returns><see cref="System.Configuration.Configuration"/></returns>
+        private static System.Configuration.Configuration Open()
+        {
+            return System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(AppConfig).Assembly.Location);
+        }
+
+        /// <summary>
+        /// Reads a setting, empty where it is missing
+        /// </summary>
+        /// <param name="key"><see cref="string"/></param>
+        /// <returns><see cref="string"/></returns>
+        private static string Read(string key)
+        {
+            System.Configuration.KeyValueConfigurationElement setting = AppConfig.Open().AppSettings.Settings[key];
+            return setting == null ? StringTable.TextEntry1() : setting.Value;
+        }
+
+        /// <summary>
+        /// Stores whether to ask before closing, for now and in the config file for the next start
+        /// </summary>
+        /// <param name="value">empty to ask</param>
+        public static void SaveCt(string value)
+        {
+            AppConfig.ct = value;
+            System.Configuration.Configuration config = AppConfig.Open();
+            config.AppSettings.Settings.Remove(StringTable.TextEntry3());
+            config.AppSettings.Settings.Add(StringTable.TextEntry3(), value);
+            config.Save(System.Configuration.ConfigurationSaveMode.Modified);
+        }
+    }
+}

@@ -1,0 +1,148 @@
+namespace FileRenamer.Tests
+{
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using App.Strings;
+    using Xunit;
+
+    public class ItemTests
+    {
+        /// <summary>Opens the folder and selects the listed item, as a person's click does</summary>
+        private static MainForm OpenAndSelect(TempFolder folder, string name)
+        {
+            MainForm form = Ui.Open();
+            Ui.SelectFolder(form, folder.Path);
+            Ui.Get<ListView>(form, "lvwFilesList").Items.Cast<ListViewItem>().Single(i => i.Text == name).Selected = true;
+            return form;
+        }
+
+        [Fact]
+        public void EditorRenamesOneFileKeepingOrChangingItsExtension()
+        {
+            using (TempFolder folder = new TempFolder("a.txt"))
+            {
+                Ui.Run(() =>
+                {
+                    MainForm form = OpenAndSelect(folder, "a.txt");
+                    using (Dialogs dialogs = new Dialogs())
+                    {
+                        Ui.Click(form, "renameStripMenuItem");
+                        Assert.Equal(1, Ui.Get<TabControl>(form, "tabControl").SelectedIndex);
+                        Assert.Equal(".txt", Ui.Get<TextBox>(form, "txtFileExt").Text);
+                        Ui.Get<TextBox>(form, "txtEdit").Text = "b";
+                        Ui.Click(form, "saveButton");
+                        Assert.Equal(new[] { "b.txt" }, folder.Names());
+                        Assert.Equal(new[] { StringTable.TextEntry130() }, dialogs.Messages);
+                        Assert.Equal(0, Ui.Get<TabControl>(form, "tabControl").SelectedIndex);
+
+                        Ui.Get<ListView>(form, "lvwFilesList").Items[0].Selected = true;
+                        Ui.Click(form, "renameStripMenuItem");
+                        Ui.Get<ComboBox>(form, "comboBoxFileExt").SelectedIndex = 1;
+                        Ui.Get<TextBox>(form, "txtFileExt").Text = "md";
+                        Ui.Click(form, "saveButton");
+                        Assert.Equal(new[] { "b.md" }, folder.Names());
+                    }
+
+                    form.Dispose();
+                });
+            }
+        }
+
+        [Fact]
+        public void LeavingTheEditorAsksFirst()
+        {
+            using (TempFolder folder = new TempFolder("a.txt"))
+            {
+                Ui.Run(() =>
+                {
+                    MainForm form = OpenAndSelect(folder, "a.txt");
+                    TabControl tabs = Ui.Get<TabControl>(form, "tabControl");
+                    DialogResult answer = DialogResult.No;
+                    using (Dialogs dialogs = new Dialogs(text => answer))
+                    {
+                        Ui.Click(form, "renameStripMenuItem");
+                        tabs.SelectedIndex = 0;
+                        Assert.Equal(StringTable.TextEntry135() + form.Text + StringTable.TextEntry132(), dialogs.Messages[0]);
+                        Assert.Equal(1, tabs.SelectedIndex);
+
+                        answer = DialogResult.Yes;
+                        tabs.SelectedIndex = 0;
+                        Assert.Equal(0, tabs.SelectedIndex);
+                        Assert.Equal(StringTable.TextEntry1(), Ui.Get<TextBox>(form, "txtExisting").Text);
+                        Ui.Click(form, "editCancelButton");
+                    }
+
+                    Assert.Equal(new[] { "a.txt" }, folder.Names());
+                    form.Dispose();
+                });
+            }
+        }
+
+        [Fact]
+        public void DeleteRemovesTheSelectedFileAfterYes()
+        {
+            using (TempFolder folder = new TempFolder("a.txt", "b.txt"))
+            {
+                Ui.Run(() =>
+                {
+                    MainForm form = OpenAndSelect(folder, "a.txt");
+                    DialogResult answer = DialogResult.No;
+                    using (Dialogs dialogs = new Dialogs(text => answer))
+                    {
+                        Ui.Click(form, "deleteStripMenuItem");
+                        Assert.Equal(new[] { "a.txt", "b.txt" }, folder.Names());
+
+                        answer = DialogResult.Yes;
+                        Ui.Click(form, "deleteStripMenuItem");
+                        Assert.Equal(new[] { StringTable.TextEntry125(), StringTable.TextEntry125() }, dialogs.Messages);
+                    }
+
+                    Assert.Equal(new[] { "b.txt" }, folder.Names());
+                    Assert.Equal(new[] { "b.txt" }, Ui.Listed(form));
+                    form.Dispose();
+                });
+            }
+        }
+
+        [Fact]
+        public void CreateShortcutLinksTheFile()
+        {
+            using (TempFolder folder = new TempFolder("a b.txt"))
+            {
+                Ui.Run(() =>
+                {
+                    MainForm form = OpenAndSelect(folder, "a b.txt");
+                    Ui.Click(form, "createShortcutToolStripMenuItem");
+                    string link = folder.Combine("a b.txt - Shortcut");
+                    Ui.WaitUntil(() => File.Exists(link));
+                    Assert.Equal("a b.txt", File.ReadAllText(link));
+                    form.Dispose();
+                });
+            }
+        }
+
+        [Fact]
+        public void SeparatorRefusesCharactersNotAllowedInNames()
+        {
+            Ui.Run(() =>
+            {
+                MainForm form = Ui.Open();
+                TextBox separator = Ui.Get<TextBox>(form, "textBoxSeparator");
+                MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (char key in "\\/:<>?|")
+                {
+                    KeyPressEventArgs press = new KeyPressEventArgs(key);
+                    onKeyPress.Invoke(separator, new object[] { press });
+                    Assert.True(press.Handled);
+                }
+
+                KeyPressEventArgs allowed = new KeyPressEventArgs('_');
+                onKeyPress.Invoke(separator, new object[] { allowed });
+                Assert.False(allowed.Handled);
+                form.Dispose();
+            });
+        }
+    }
+}

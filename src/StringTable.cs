@@ -155,8 +155,8 @@ namespace App.Strings
         public static string TextEntry204() { return "Cancel"; }
         public static string TextEntry205() { return "editCancelButton"; }
         public static string TextEntry206() { return "extensionLabel"; }
-        public static string TextEntry207() { return "Extension:"; }
-        public static string TextEntry208() { return "New name:"; }
+        public static string TextEntry207() { return "New name:"; }
+        public static string TextEntry208() { return "Current name:"; }
         public static string TextEntry209() { return "txtEdit"; }
         public static string TextEntry210() { return "txtExisting"; }
         public static string TextEntry211() { return "saveButton"; }

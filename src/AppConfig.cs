@@ -8,6 +8,12 @@ namespace FileRenamer
     internal static class AppConfig
     {
         /// <summary>
+        /// The program's own config file, the same one for the program and its tests
+        /// </summary>
+        private static readonly System.Configuration.Configuration File =
+            System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(AppConfig).Assembly.Location);
+
+        /// <summary>
         /// Empty while the program asks before closing
         /// </summary>
         public static string ct = AppConfig.Read(StringTable.TextEntry3());
@@ -18,22 +24,13 @@ namespace FileRenamer
         public static string ServerAddress = AppConfig.Read(StringTable.TextEntry2());
 
         /// <summary>
-        /// Opens the program's own config file, the same one for the program and its tests
-        /// </summary>
-        /// <returns><see cref="System.Configuration.Configuration"/></returns>
-        private static System.Configuration.Configuration Open()
-        {
-            return System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(AppConfig).Assembly.Location);
-        }
-
-        /// <summary>
         /// Reads a setting, empty where it is missing
         /// </summary>
         /// <param name="key"><see cref="string"/></param>
         /// <returns><see cref="string"/></returns>
         private static string Read(string key)
         {
-            System.Configuration.KeyValueConfigurationElement setting = AppConfig.Open().AppSettings.Settings[key];
+            System.Configuration.KeyValueConfigurationElement setting = AppConfig.File.AppSettings.Settings[key];
             return setting == null ? StringTable.TextEntry1() : setting.Value;
         }
 
@@ -44,10 +41,9 @@ namespace FileRenamer
         public static void SaveCt(string value)
         {
             AppConfig.ct = value;
-            System.Configuration.Configuration config = AppConfig.Open();
-            config.AppSettings.Settings.Remove(StringTable.TextEntry3());
-            config.AppSettings.Settings.Add(StringTable.TextEntry3(), value);
-            config.Save(System.Configuration.ConfigurationSaveMode.Modified);
+            AppConfig.File.AppSettings.Settings.Remove(StringTable.TextEntry3());
+            AppConfig.File.AppSettings.Settings.Add(StringTable.TextEntry3(), value);
+            AppConfig.File.Save(System.Configuration.ConfigurationSaveMode.Modified);
         }
     }
 }

@@ -316,7 +316,7 @@ namespace FileRenamer
                         }
                         else
                         {
-                            itemHidden = false; //files are listed hidden or not, whatever the folder view left here
+                            this.itemHidden = false; //files are listed hidden or not, whatever the folder view left here
                         }
 
                         if (itemHidden == showHidden)
@@ -1478,7 +1478,7 @@ namespace FileRenamer
                     }
                     else
                     {
-                        newExtension = txtFileExt.Text; //keep the extension shown
+                        this.newExtension = this.txtFileExt.Text; //keep the extension shown
                     }
 
                     //create a newname and rename

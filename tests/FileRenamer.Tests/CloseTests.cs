@@ -48,9 +48,8 @@ class ExitDriver
         public void ExitAsksFirstAndNoKeepsTheWindow()
         {
             Assert.Equal(StringTable.TextEntry1(), AppConfig.ct);
-            Ui.Run(() =>
+            Ui.RunForm(form =>
             {
-                MainForm form = Ui.Open();
                 using (Dialogs dialogs = new Dialogs(text => DialogResult.No))
                 {
                     Ui.Click(form, "exitButton");
@@ -61,7 +60,6 @@ class ExitDriver
                 }
 
                 Assert.True(form.Visible);
-                form.Dispose();
             });
         }
 
@@ -70,9 +68,8 @@ class ExitDriver
         {
             try
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     bool asked = false;
                     using (new Dialogs(other: dialog =>
                     {
@@ -94,8 +91,6 @@ class ExitDriver
                     {
                         Ui.Click(form, "preferencesToolStripMenuItem");
                     }
-
-                    form.Dispose();
                 });
 
                 Assert.Equal(StringTable.TextEntry7(), AppConfig.ct);

@@ -10,12 +10,10 @@ namespace FileRenamer.Tests
     public class ItemTests
     {
         /// <summary>Opens the folder and selects the listed item, as a person's click does</summary>
-        private static MainForm OpenAndSelect(TempFolder folder, string name)
+        private static void Select(MainForm form, TempFolder folder, string name)
         {
-            MainForm form = Ui.Open();
             Ui.SelectFolder(form, folder.Path);
             Ui.Get<ListView>(form, "lvwFilesList").Items.Cast<ListViewItem>().Single(i => i.Text == name).Selected = true;
-            return form;
         }
 
         [Fact]
@@ -23,9 +21,9 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a.txt"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = OpenAndSelect(folder, "a.txt");
+                    Select(form, folder, "a.txt");
                     using (Dialogs dialogs = new Dialogs())
                     {
                         Ui.Click(form, "renameStripMenuItem");
@@ -44,8 +42,6 @@ namespace FileRenamer.Tests
                         Ui.Click(form, "saveButton");
                         Assert.Equal(new[] { "b.md" }, folder.Names());
                     }
-
-                    form.Dispose();
                 });
             }
         }
@@ -55,9 +51,9 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a.txt"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = OpenAndSelect(folder, "a.txt");
+                    Select(form, folder, "a.txt");
                     TabControl tabs = Ui.Get<TabControl>(form, "tabControl");
                     DialogResult answer = DialogResult.No;
                     using (Dialogs dialogs = new Dialogs(text => answer))
@@ -75,7 +71,6 @@ namespace FileRenamer.Tests
                     }
 
                     Assert.Equal(new[] { "a.txt" }, folder.Names());
-                    form.Dispose();
                 });
             }
         }
@@ -85,9 +80,9 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a.txt", "b.txt"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = OpenAndSelect(folder, "a.txt");
+                    Select(form, folder, "a.txt");
                     DialogResult answer = DialogResult.No;
                     using (Dialogs dialogs = new Dialogs(text => answer))
                     {
@@ -101,7 +96,6 @@ namespace FileRenamer.Tests
 
                     Assert.Equal(new[] { "b.txt" }, folder.Names());
                     Assert.Equal(new[] { "b.txt" }, Ui.Listed(form));
-                    form.Dispose();
                 });
             }
         }
@@ -111,14 +105,13 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a b.txt"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = OpenAndSelect(folder, "a b.txt");
+                    Select(form, folder, "a b.txt");
                     Ui.Click(form, "createShortcutToolStripMenuItem");
                     string link = folder.Combine("a b.txt - Shortcut");
                     Ui.WaitUntil(() => File.Exists(link));
                     Assert.Equal("a b.txt", File.ReadAllText(link));
-                    form.Dispose();
                 });
             }
         }
@@ -126,9 +119,8 @@ namespace FileRenamer.Tests
         [Fact]
         public void SeparatorRefusesCharactersNotAllowedInNames()
         {
-            Ui.Run(() =>
+            Ui.RunForm(form =>
             {
-                MainForm form = Ui.Open();
                 TextBox separator = Ui.Get<TextBox>(form, "textBoxSeparator");
                 MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
                 foreach (char key in "\\/:<>?|")
@@ -141,7 +133,6 @@ namespace FileRenamer.Tests
                 KeyPressEventArgs allowed = new KeyPressEventArgs('_');
                 onKeyPress.Invoke(separator, new object[] { allowed });
                 Assert.False(allowed.Handled);
-                form.Dispose();
             });
         }
     }

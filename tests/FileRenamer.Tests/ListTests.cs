@@ -13,9 +13,8 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a.txt", "bb.doc", "sub/"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     Ui.SelectFolder(form, folder.Path);
 
                     ListView list = Ui.Get<ListView>(form, "lvwFilesList");
@@ -26,7 +25,6 @@ namespace FileRenamer.Tests
                     Assert.Equal(folder.Path, item.SubItems[3].Text);
                     Assert.Equal(folder.Path, Ui.Get<TextBox>(form, "dirTextBox").Text);
                     Assert.Equal("2", Ui.Get<ToolStripStatusLabel>(form, "countAllValueLabel").Text);
-                    form.Dispose();
                 });
             }
         }
@@ -36,9 +34,8 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a.txt", "b.doc", "sub/"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     Ui.SelectFolder(form, folder.Path);
                     ComboBox filter = Ui.Get<ComboBox>(form, "comboBoxFilterType");
                     filter.SelectedIndex = filter.Items.IndexOf(StringTable.TextEntry217());
@@ -51,7 +48,6 @@ namespace FileRenamer.Tests
                     Ui.Get<RadioButton>(form, "folderRadioButton").Checked = true;
                     Assert.Equal(new[] { "sub" }, Ui.Listed(form));
                     Assert.False(Ui.Get<CheckBox>(form, "renameIntoCheckBox").Enabled);
-                    form.Dispose();
                 });
             }
         }
@@ -61,9 +57,8 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a.txt", ".h.txt", ".hidden/"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     Ui.SelectFolder(form, folder.Path);
                     string[] files = { ".h.txt", "a.txt" };
                     Assert.Equal(files, Ui.Listed(form).OrderBy(n => n, System.StringComparer.Ordinal).ToArray());
@@ -82,7 +77,6 @@ namespace FileRenamer.Tests
                     Assert.Equal(new[] { ".hidden" }, Ui.Listed(form));
                     Ui.SelectFolder(form, folder.Combine(".hidden"));
                     Assert.Equal(folder.Combine(".hidden"), Ui.Get<TextBox>(form, "dirTextBox").Text);
-                    form.Dispose();
                 });
             }
         }
@@ -93,9 +87,8 @@ namespace FileRenamer.Tests
             string[] names = Enumerable.Range(0, 11).Select(i => "f" + i + ".txt").ToArray();
             using (TempFolder folder = new TempFolder(names))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     Ui.SelectFolder(form, folder.Path);
                     ListView list = Ui.Get<ListView>(form, "lvwFilesList");
                     ToolStripStatusLabel toBeRenamed = Ui.Get<ToolStripStatusLabel>(form, "toBeRenamedValueLabel");
@@ -116,7 +109,6 @@ namespace FileRenamer.Tests
                     }
 
                     Assert.False(AppSettings.pf);
-                    form.Dispose();
                 });
             }
         }
@@ -126,9 +118,8 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a.txt", "b.txt", "c.txt"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     Ui.SelectFolder(form, folder.Path);
                     ListView list = Ui.Get<ListView>(form, "lvwFilesList");
                     list.Items[0].Selected = true;
@@ -144,7 +135,6 @@ namespace FileRenamer.Tests
                     Ui.Click(form, "invertSelectionStripMenuItem");
                     Assert.Equal(new[] { list.Items[1], list.Items[2] }, list.CheckedItems.Cast<ListViewItem>());
                     Assert.Equal("2", Ui.Get<ToolStripStatusLabel>(form, "toBeRenamedValueLabel").Text);
-                    form.Dispose();
                 });
             }
         }

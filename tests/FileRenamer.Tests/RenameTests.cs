@@ -29,9 +29,8 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a.txt", "b.txt"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     using (Dialogs dialogs = new Dialogs())
                     {
                         string[] listed = Rename(form, folder);
@@ -40,8 +39,6 @@ namespace FileRenamer.Tests
                         Assert.Equal(new[] { StringTable.TextEntry84() }, dialogs.Messages);
                         Assert.Equal(expected, Ui.Listed(form).OrderBy(n => n).ToArray());
                     }
-
-                    form.Dispose();
                 });
             }
         }
@@ -51,9 +48,8 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a.txt", "b.txt"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     using (Dialogs dialogs = new Dialogs())
                     {
                         Rename(form, folder, f =>
@@ -66,8 +62,6 @@ namespace FileRenamer.Tests
                         });
                         Assert.Equal(new[] { "xn-A.md", "xn-B.md" }, folder.Names());
                     }
-
-                    form.Dispose();
                 });
             }
         }
@@ -77,9 +71,8 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a.txt"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     using (Dialogs dialogs = new Dialogs())
                     {
                         Rename(form, folder, f => Ui.Get<CheckBox>(f, "checkBoxSuffix").Checked = true);
@@ -89,8 +82,6 @@ namespace FileRenamer.Tests
                         Assert.Equal(new[] { StringTable.TextEntry113(), StringTable.TextEntry112() }, dialogs.Messages);
                         Assert.Equal(new[] { "a.txt" }, folder.Names());
                     }
-
-                    form.Dispose();
                 });
             }
         }
@@ -101,9 +92,8 @@ namespace FileRenamer.Tests
             string[] names = Enumerable.Range(0, 12).Select(i => "f" + i + ".txt").ToArray();
             using (TempFolder folder = new TempFolder(names))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     using (Dialogs dialogs = new Dialogs())
                     {
                         Ui.SelectFolder(form, folder.Path);
@@ -124,8 +114,6 @@ namespace FileRenamer.Tests
                         Assert.Equal(StringTable.TextEntry109(), dialogs.Messages[0]);
                         Assert.Equal(10, folder.Names().Count(n => n.StartsWith("x")));
                     }
-
-                    form.Dispose();
                 });
             }
         }
@@ -135,17 +123,14 @@ namespace FileRenamer.Tests
         {
             using (TempFolder folder = new TempFolder("a/", "b/"))
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     using (Dialogs dialogs = new Dialogs())
                     {
                         string[] listed = Rename(form, folder, f => Ui.Get<RadioButton>(f, "folderRadioButton").Checked = true);
                         string[] expected = listed.Select((name, i) => "x" + name + "-" + (i + 1)).OrderBy(n => n).ToArray();
                         Assert.Equal(expected, folder.Names());
                     }
-
-                    form.Dispose();
                 });
             }
         }
@@ -156,9 +141,8 @@ namespace FileRenamer.Tests
             using (TempFolder folder = new TempFolder("a.txt"))
             using (TempFolder target = new TempFolder())
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     using (Dialogs dialogs = new Dialogs())
                     {
                         Rename(form, folder, f =>
@@ -178,8 +162,6 @@ namespace FileRenamer.Tests
                         Assert.Equal(new[] { "xa-1.txt" }, target.Names(target.Names().Single()));
                         Assert.Empty(folder.Names());
                     }
-
-                    form.Dispose();
                 });
             }
         }
@@ -193,9 +175,8 @@ namespace FileRenamer.Tests
                 // named pipes: copying one waits until it is written to, so the rename is still running when Cancel is pressed
                 string[] names = Enumerable.Range(0, 5).Select(i => "f" + i + ".txt").ToArray();
                 System.Diagnostics.Process.Start("mkfifo", string.Join(" ", names.Select(folder.Combine))).WaitForExit();
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     System.ComponentModel.BackgroundWorker worker = Ui.Get<System.ComponentModel.BackgroundWorker>(form, "renameWorker");
                     string first = null;
                     System.Threading.Thread person = new System.Threading.Thread(() =>
@@ -217,7 +198,6 @@ namespace FileRenamer.Tests
                     }
 
                     Assert.Equal(new[] { "x" + Path.GetFileNameWithoutExtension(first) + "-1.txt" }, target.Names(target.Names().Single()));
-                    form.Dispose();
                 });
             }
         }

@@ -14,10 +14,9 @@ namespace FileRenamer.Tests
         {
             using (new ProductServerProcess())
             {
-                Ui.Run(() =>
+                AppSettings.ns = StringTable.TextEntry1();
+                Ui.RunForm(form =>
                 {
-                    AppSettings.ns = StringTable.TextEntry1();
-                    MainForm form = Ui.Open();
                     Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is SplashForm);
                     Assert.Equal(StringTable.TextEntry331(), form.Text);
                     Assert.Equal(StringTable.TextEntry272(), Ui.Get<Button>(form, "renameButton").Text);
@@ -29,7 +28,6 @@ namespace FileRenamer.Tests
                     Ui.WaitUntil(() => AppSettings.ns != StringTable.TextEntry1());
                     Assert.Equal(StandInMessage, AppSettings.ns);
                     Assert.False(AppSettings.pf);
-                    form.Dispose();
                 });
             }
         }
@@ -39,16 +37,13 @@ namespace FileRenamer.Tests
         {
             using (new ProductServerProcess())
             {
-                Ui.Run(() =>
+                Ui.RunForm(form =>
                 {
-                    MainForm form = Ui.Open();
                     using (Dialogs dialogs = new Dialogs())
                     {
                         Ui.Click(form, "dataStripMenuItem");
                         Assert.Equal(new[] { StandInMessage }, dialogs.Messages);
                     }
-
-                    form.Dispose();
                 });
             }
         }
@@ -56,10 +51,9 @@ namespace FileRenamer.Tests
         [Fact]
         public void ProductInformationWithoutServerSaysNoneCame()
         {
-            Ui.Run(() =>
+            AppSettings.ns = StringTable.TextEntry1();
+            Ui.RunForm(form =>
             {
-                AppSettings.ns = StringTable.TextEntry1();
-                MainForm form = Ui.Open();
                 using (Dialogs dialogs = new Dialogs())
                 {
                     Ui.Click(form, "dataStripMenuItem");
@@ -68,23 +62,19 @@ namespace FileRenamer.Tests
 
                 Assert.True(form.Visible);
                 Assert.False(AppSettings.pf);
-                form.Dispose();
             });
         }
 
         [Fact]
         public void AboutReportsThatMonoCannotOpenTheAboutPage()
         {
-            Ui.Run(() =>
+            Ui.RunForm(form =>
             {
-                MainForm form = Ui.Open();
                 using (Dialogs dialogs = new Dialogs())
                 {
                     Ui.Click(form, "aboutStripMenuItem");
                     Assert.Single(dialogs.Messages);
                 }
-
-                form.Dispose();
             });
         }
 

@@ -59,6 +59,23 @@ namespace FileRenamer.Tests
             }
         }
 
+        /// <summary>Runs the action on the window thread with a main window opened as Program opens it, closed after</summary>
+        public static void RunForm(Action<MainForm> action)
+        {
+            Ui.Run(() =>
+            {
+                MainForm form = Ui.Open();
+                try
+                {
+                    action(form);
+                }
+                finally
+                {
+                    form.Dispose();
+                }
+            });
+        }
+
         /// <summary>Opens the main window as Program does and waits until its Shown handler (the splash) is done</summary>
         public static MainForm Open()
         {

@@ -285,7 +285,7 @@ namespace FileRenamer
                     }
 
                     //gets the folder name
-                    strFolderName = fileName.Remove(0, System.IO.Path.GetDirectoryName(fileName).Length + 1);
+                    strFolderName = System.IO.Path.GetFileName(fileName);
 
                     if (itemHidden == showHidden)
                     {
@@ -782,7 +782,7 @@ namespace FileRenamer
                             this.itemHidden = ((System.IO.File.GetAttributes(path) & System.IO.FileAttributes.Hidden) == System.IO.FileAttributes.Hidden);
                         }
 
-                        f1 = path.Remove(0, System.IO.Path.GetDirectoryName(path).Length + 1);
+                        f1 = System.IO.Path.GetFileName(path);
 
                         string stringAllFiles = (f1);
                         //select only items checked to be renamed
@@ -818,7 +818,7 @@ namespace FileRenamer
                                 lastLetter++;
                             }
 
-                            string strNmFl = System.IO.Path.GetFileNameWithoutExtension(path);
+                            string strNmFl = System.IO.Path.GetFileName(path); //a folder keeps its whole name: no extension is added back
 
                             if (this.checkBoxCounter.Checked == false)
                             {
@@ -1366,8 +1366,15 @@ namespace FileRenamer
 
                     string strDelete = dirTextBox.Text + StringTable.TextEntry120() + s1;
 
-                    //to delete file
-                    System.IO.File.Delete(strDelete);
+                    //to delete file, or folder with what it holds in the folder view
+                    if (this.folderRadioButton.Checked)
+                    {
+                        System.IO.Directory.Delete(strDelete, true);
+                    }
+                    else
+                    {
+                        System.IO.File.Delete(strDelete);
+                    }
                 }
                 RefreshList();
             }
@@ -1419,7 +1426,7 @@ namespace FileRenamer
                 string[] sc = ss1.Split(new char[] { '.' });
 
                 //store file name without extension in textbox
-                txtEdit.Text = sc[0];
+                this.txtEdit.Text = System.IO.Path.GetFileNameWithoutExtension(ss1);
 
                 //if selected item is file
                 if (folderRadioButton.Checked == false)
@@ -1430,7 +1437,7 @@ namespace FileRenamer
                     }
                     else
                     {
-                        txtFileExt.Text = StringTable.TextEntry54() + sc[1];
+                        this.txtFileExt.Text = System.IO.Path.GetExtension(ss1);
                     }
                 }
             }
@@ -1770,6 +1777,7 @@ namespace FileRenamer
         {
             OptionsForm af1 = new OptionsForm();
             af1.ShowDialog();
+            af1.Dispose();
         }
 
         /// <summary>
@@ -1977,7 +1985,7 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void tabControl_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (txtExisting.Text != StringTable.TextEntry1())
+            if (txtExisting.Text != StringTable.TextEntry1() && this.tabControl.SelectedIndex != 1) //not when set back to the editor
             {
                 if (System.Windows.Forms.MessageBox.Show(StringTable.TextEntry135() + Text + StringTable.TextEntry132(),
                     StringTable.TextEntry133(), System.Windows.Forms.MessageBoxButtons.YesNo,
@@ -2030,6 +2038,7 @@ namespace FileRenamer
         {
             SplashForm d = new SplashForm();
             d.ShowDialog();
+            d.Dispose();
 
             //request the product info in the background
             System.Threading.ThreadStart ts1 = new System.Threading.ThreadStart(LoadServerInfo);

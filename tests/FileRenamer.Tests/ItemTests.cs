@@ -19,15 +19,16 @@ namespace FileRenamer.Tests
         [Fact]
         public void EditorRenamesOneFileKeepingOrChangingItsExtension()
         {
-            using (TempFolder folder = new TempFolder("a.txt"))
+            using (TempFolder folder = new TempFolder("a.b.txt"))
             {
                 Ui.RunForm(form =>
                 {
-                    Select(form, folder, "a.txt");
+                    Select(form, folder, "a.b.txt");
                     using (Dialogs dialogs = new Dialogs())
                     {
                         Ui.Click(form, "renameStripMenuItem");
                         Assert.Equal(1, Ui.Get<TabControl>(form, "tabControl").SelectedIndex);
+                        Assert.Equal("a.b", Ui.Get<TextBox>(form, "txtEdit").Text);
                         Assert.Equal(".txt", Ui.Get<TextBox>(form, "txtFileExt").Text);
                         Ui.Get<TextBox>(form, "txtEdit").Text = "b";
                         Ui.Click(form, "saveButton");
@@ -78,7 +79,7 @@ namespace FileRenamer.Tests
         [Fact]
         public void DeleteRemovesTheSelectedFileAfterYes()
         {
-            using (TempFolder folder = new TempFolder("a.txt", "b.txt"))
+            using (TempFolder folder = new TempFolder("a.txt", "b.txt", "sub/", "sub/c.txt"))
             {
                 Ui.RunForm(form =>
                 {
@@ -87,15 +88,21 @@ namespace FileRenamer.Tests
                     using (Dialogs dialogs = new Dialogs(text => answer))
                     {
                         Ui.Click(form, "deleteStripMenuItem");
-                        Assert.Equal(new[] { "a.txt", "b.txt" }, folder.Names());
+                        Assert.Equal(new[] { "a.txt", "b.txt", "sub" }, folder.Names());
 
                         answer = DialogResult.Yes;
                         Ui.Click(form, "deleteStripMenuItem");
                         Assert.Equal(new[] { StringTable.TextEntry125(), StringTable.TextEntry125() }, dialogs.Messages);
+                        Assert.Equal(new[] { "b.txt", "sub" }, folder.Names());
+                        Assert.Equal(new[] { "b.txt" }, Ui.Listed(form));
+
+                        Ui.Get<RadioButton>(form, "folderRadioButton").Checked = true;
+                        Ui.Get<ListView>(form, "lvwFilesList").Items[0].Selected = true;
+                        Ui.Click(form, "deleteStripMenuItem");
                     }
 
                     Assert.Equal(new[] { "b.txt" }, folder.Names());
-                    Assert.Equal(new[] { "b.txt" }, Ui.Listed(form));
+                    Assert.Empty(Ui.Listed(form));
                 });
             }
         }

@@ -47,6 +47,8 @@ namespace FileRenamer.Tests
 
                     Ui.Get<RadioButton>(form, "folderRadioButton").Checked = true;
                     Assert.Equal(new[] { "sub" }, Ui.Listed(form));
+                    Ui.SelectFolder(form, "/");
+                    Assert.Contains("tmp", Ui.Listed(form));
                     Assert.False(Ui.Get<CheckBox>(form, "renameIntoCheckBox").Enabled);
                 });
             }

@@ -121,7 +121,7 @@ namespace FileRenamer.Tests
         [Fact]
         public void NumbersFoldersLikeFiles()
         {
-            using (TempFolder folder = new TempFolder("a/", "b/"))
+            using (TempFolder folder = new TempFolder("a.b/", "c/"))
             {
                 Ui.RunForm(form =>
                 {

@@ -110,7 +110,7 @@ namespace FileRenamer.Tests
         /// <summary>Clicks a private button or menu item of the form</summary>
         public static void Click(MainForm form, string name)
         {
-            object item = form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            object item = Ui.Get<object>(form, name);
             if (item is ToolStripItem)
             {
                 ((ToolStripItem)item).PerformClick();

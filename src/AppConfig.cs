@@ -16,7 +16,7 @@ namespace FileRenamer
         /// <summary>
         /// Empty while the program asks before closing
         /// </summary>
-        public static string ct = AppConfig.Read(StringTable.TextEntry3());
+        public static string ExitWithoutAsking = AppConfig.Read(StringTable.TextEntry3());
 
         /// <summary>
         /// Address of the product server
@@ -38,9 +38,9 @@ namespace FileRenamer
         /// Stores whether to ask before closing, for now and in the config file for the next start
         /// </summary>
         /// <param name="value">empty to ask</param>
-        public static void SaveCt(string value)
+        public static void SaveExitWithoutAsking(string value)
         {
-            AppConfig.ct = value;
+            AppConfig.ExitWithoutAsking = value;
             AppConfig.File.AppSettings.Settings.Remove(StringTable.TextEntry3());
             AppConfig.File.AppSettings.Settings.Add(StringTable.TextEntry3(), value);
             AppConfig.File.Save(System.Configuration.ConfigurationSaveMode.Modified);

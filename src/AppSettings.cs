@@ -15,17 +15,17 @@ namespace FileRenamer
         /// <summary>
         /// True while the program runs, set false when it closes
         /// </summary>
-        public static bool pn = true;
+        public static bool IsRunning = true;
 
         /// <summary>
         /// Address of the product's about page
         /// </summary>
-        public static string ob = AppConfig.ServerAddress + StringTable.TextEntry5();
+        public static string AboutAddress = AppConfig.ServerAddress + StringTable.TextEntry5();
 
         /// <summary>
         /// Address of the product's help page
         /// </summary>
-        public static string oc = AppConfig.ServerAddress + StringTable.TextEntry6();
+        public static string HelpAddress = AppConfig.ServerAddress + StringTable.TextEntry6();
 
         /// <summary>
         /// What the product info request asks for
@@ -35,22 +35,22 @@ namespace FileRenamer
         /// <summary>
         /// The program's name
         /// </summary>
-        public static string op = StringTable.TextEntry331();
+        public static string ProgramName = StringTable.TextEntry331();
 
         /// <summary>
         /// The program's version
         /// </summary>
-        public static string oq = typeof(AppSettings).Assembly.GetName().Version.ToString();
+        public static string ProgramVersion = typeof(AppSettings).Assembly.GetName().Version.ToString();
 
         /// <summary>
         /// The operating system
         /// </summary>
-        public static string os = System.Environment.OSVersion.ToString();
+        public static string OSVersion = System.Environment.OSVersion.ToString();
 
         /// <summary>
         /// The machine's name
         /// </summary>
-        public static string nq = System.Environment.MachineName;
+        public static string MachineName = System.Environment.MachineName;
 
         /// <summary>
         /// The product server's message

@@ -10,7 +10,7 @@ namespace FileRenamer
         /// <summary>
         /// Shows the server's message, with the owner when registered, or that none came
         /// </summary>
-        public static void rz()
+        public static void ShowProductInfo()
         {
             if (string.IsNullOrEmpty(AppSettings.ns))
             {

@@ -1644,7 +1644,7 @@ namespace FileRenamer
         {
             try
             {
-                if (AppConfig.ct == StringTable.TextEntry1())
+                if (AppConfig.ExitWithoutAsking == StringTable.TextEntry1())
                 {
                     if (MessageBox.Show(StringTable.TextEntry131() + Text + StringTable.TextEntry132(), StringTable.TextEntry133(),
                         System.Windows.Forms.MessageBoxButtons.YesNo,
@@ -1661,7 +1661,7 @@ namespace FileRenamer
                 }
                 else
                 {
-                    AppSettings.pn = false;
+                    AppSettings.IsRunning = false;
                     System.Windows.Forms.Application.ExitThread();
                     Environment.Exit(1);
                 }
@@ -1708,7 +1708,7 @@ namespace FileRenamer
         {
             try
             {
-                if (AppConfig.ct == StringTable.TextEntry1())
+                if (AppConfig.ExitWithoutAsking == StringTable.TextEntry1())
                 {
                     if (MessageBox.Show(StringTable.TextEntry131() + Text + StringTable.TextEntry132(),
                         StringTable.TextEntry133(), System.Windows.Forms.MessageBoxButtons.YesNo,
@@ -1721,7 +1721,7 @@ namespace FileRenamer
                 }
                 else
                 {
-                    AppSettings.pn = false;
+                    AppSettings.IsRunning = false;
                     System.Windows.Forms.Application.ExitThread();
                     Environment.Exit(1);
                 }
@@ -1739,7 +1739,7 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void aboutStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            o.qe(AppSettings.ob);
+            o.OpenAddress(AppSettings.AboutAddress);
         }
 
         /// <summary>
@@ -1753,7 +1753,7 @@ namespace FileRenamer
             downloadPanel.Update();
             System.Windows.Forms.Application.DoEvents();
 
-            o.qa(true);
+            o.FetchProductInfo(true);
 
             downloadPanel.Visible = false;
         }
@@ -1765,7 +1765,7 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void HelpLinkMenuItem_Click(object sender, System.EventArgs e)
         {
-            o.qe(AppSettings.oc);
+            o.OpenAddress(AppSettings.HelpAddress);
         }
 
         /// <summary>
@@ -1819,7 +1819,7 @@ namespace FileRenamer
         {
             try
             {
-                if (AppConfig.ct == StringTable.TextEntry1())
+                if (AppConfig.ExitWithoutAsking == StringTable.TextEntry1())
                 {
                     if (MessageBox.Show(StringTable.TextEntry131() + Text + StringTable.TextEntry132(), StringTable.TextEntry133(),
                         System.Windows.Forms.MessageBoxButtons.YesNo,
@@ -1832,7 +1832,7 @@ namespace FileRenamer
                 }
                 else
                 {
-                    AppSettings.pn = false;
+                    AppSettings.IsRunning = false;
                     System.Windows.Forms.Application.ExitThread();
                     Environment.Exit(1);
                 }
@@ -2057,13 +2057,13 @@ namespace FileRenamer
             //do the server post request
             o.ServerRequest vr = new o.ServerRequest();
             vr.aon = pp;
-            vr.aop = AppSettings.op;
-            vr.aoq = AppSettings.oq;
-            vr.aor = AppSettings.os;
-            vr.aos = AppSettings.nq;
+            vr.aop = AppSettings.ProgramName;
+            vr.aoq = AppSettings.ProgramVersion;
+            vr.aor = AppSettings.OSVersion;
+            vr.aos = AppSettings.MachineName;
 
             //read return
-            return o.qa(StringTable.TextEntry136(), vr);
+            return o.Post(StringTable.TextEntry136(), vr);
         }
 
         /// <summary>
@@ -2086,7 +2086,7 @@ namespace FileRenamer
 
             downloadPanel.Hide();
 
-            DirectoryCache.rz();
+            DirectoryCache.ShowProductInfo();
         }
 
         /// <summary>
@@ -3606,7 +3606,7 @@ namespace FileRenamer
             // 
             this.pleaseWaitLabel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pleaseWaitLabel.Font = new System.Drawing.Font(StringTable.TextEntry77(), 14.25F);
-            this.pleaseWaitLabel.Image = ResourceLoader.tc();
+            this.pleaseWaitLabel.Image = ResourceLoader.PleaseWaitImage();
             this.pleaseWaitLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.pleaseWaitLabel.Location = new System.Drawing.Point(3, 0);
             this.pleaseWaitLabel.Name = StringTable.TextEntry318();

@@ -17,7 +17,7 @@ namespace FileRenamer
         public OptionsForm()
         {
             this.InitializeComponent();
-            this.askCheckBox.Checked = AppConfig.ct == StringTable.TextEntry1();
+            this.askCheckBox.Checked = AppConfig.ExitWithoutAsking == StringTable.TextEntry1();
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace FileRenamer
         /// <param name="e"><see cref="System.EventArgs"/></param>
         private void okButton_Click(object sender, System.EventArgs e)
         {
-            AppConfig.SaveCt(this.askCheckBox.Checked ? StringTable.TextEntry1() : StringTable.TextEntry7());
+            AppConfig.SaveExitWithoutAsking(this.askCheckBox.Checked ? StringTable.TextEntry1() : StringTable.TextEntry7());
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace FileRenamer
         /// The image of the please wait label: a blank placeholder
         /// </summary>
         /// <returns><see cref="System.Drawing.Image"/></returns>
-        public static System.Drawing.Image tc()
+        public static System.Drawing.Image PleaseWaitImage()
         {
             return new System.Drawing.Bitmap(16, 16);
         }

@@ -56,7 +56,7 @@ namespace FileRenamer
         /// <param name="address">the request's path on the server</param>
         /// <param name="request"><see cref="ServerRequest"/></param>
         /// <returns>the answer's body</returns>
-        public static string qa(string address, ServerRequest request)
+        public static string Post(string address, ServerRequest request)
         {
             try
             {
@@ -77,16 +77,16 @@ namespace FileRenamer
         /// Requests the product info and shows the server's message when show is true
         /// </summary>
         /// <param name="show"><see cref="bool"/></param>
-        public static void qa(bool show)
+        public static void FetchProductInfo(bool show)
         {
             o.ServerRequest request = new o.ServerRequest();
             request.aon = AppSettings.nr;
-            request.aop = AppSettings.op;
-            request.aoq = AppSettings.oq;
-            request.aor = AppSettings.os;
-            request.aos = AppSettings.nq;
+            request.aop = AppSettings.ProgramName;
+            request.aoq = AppSettings.ProgramVersion;
+            request.aor = AppSettings.OSVersion;
+            request.aos = AppSettings.MachineName;
 
-            string answer = o.qa(StringTable.TextEntry136(), request);
+            string answer = o.Post(StringTable.TextEntry136(), request);
 
             if (show)
             {
@@ -106,7 +106,7 @@ namespace FileRenamer
         /// Opens an address with the system's default program
         /// </summary>
         /// <param name="address"><see cref="string"/></param>
-        public static void qe(string address)
+        public static void OpenAddress(string address)
         {
             try
             {

@@ -47,7 +47,7 @@ class ExitDriver
         [Fact]
         public void ExitAsksFirstAndNoKeepsTheWindow()
         {
-            Assert.Equal(StringTable.TextEntry1(), AppConfig.ct);
+            Assert.Equal(StringTable.TextEntry1(), AppConfig.ExitWithoutAsking);
             Ui.RunForm(form =>
             {
                 using (Dialogs dialogs = new Dialogs(text => DialogResult.No))
@@ -93,13 +93,13 @@ class ExitDriver
                     }
                 });
 
-                Assert.Equal(StringTable.TextEntry7(), AppConfig.ct);
+                Assert.Equal(StringTable.TextEntry7(), AppConfig.ExitWithoutAsking);
                 Assert.Contains("value=\"" + StringTable.TextEntry7() + "\"", File.ReadAllText(typeof(AppConfig).Assembly.Location + ".config"));
                 Assert.Equal(1, PressExitInOwnProcess());
             }
             finally
             {
-                AppConfig.SaveCt(StringTable.TextEntry1());
+                AppConfig.SaveExitWithoutAsking(StringTable.TextEntry1());
             }
         }
     }

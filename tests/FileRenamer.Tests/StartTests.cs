@@ -7,7 +7,7 @@ namespace FileRenamer.Tests
 
     public class StartTests
     {
-        private static readonly string StandInMessage = AppSettings.op + " " + AppSettings.oq + " is not registered";
+        private static readonly string StandInMessage = AppSettings.ProgramName + " " + AppSettings.ProgramVersion + " is not registered";
 
         [Fact]
         public void StartShowsSplashThenCaptionedWindowAndAsksTheServer()

@@ -200,14 +200,14 @@ namespace FileRenamer
             {
                 string d1 = dirRenamePath.Text;
 
-                string e1 = d1 + StringTable.TextEntry85() + System.DateTime.Now.ToString(StringTable.TextEntry86());
+                string newPath = d1 + StringTable.TextEntry85() + System.DateTime.Now.ToString(StringTable.TextEntry86());
 
-                this.renameBasePath = e1;
+                this.renameBasePath = newPath;
 
                 //build directory if path doesnt exist
-                if (Directory.Exists(e1) == false)
+                if (Directory.Exists(newPath) == false)
                 {
-                    System.IO.Directory.CreateDirectory(e1);
+                    System.IO.Directory.CreateDirectory(newPath);
                 }
             }
             catch (System.Exception e)
@@ -223,14 +223,14 @@ namespace FileRenamer
         {
             try
             {
-                System.Windows.Forms.FolderBrowserDialog a1 = new System.Windows.Forms.FolderBrowserDialog();
-                if (a1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                System.Windows.Forms.FolderBrowserDialog dialog = new System.Windows.Forms.FolderBrowserDialog();
+                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     lvwFilesList.Items.Clear();
 
-                    dirTextBox.Text = a1.SelectedPath;
+                    dirTextBox.Text = dialog.SelectedPath;
 
-                    string[] allfiles = System.IO.Directory.GetFiles(a1.SelectedPath, StringTable.TextEntry87());
+                    string[] allfiles = System.IO.Directory.GetFiles(dialog.SelectedPath, StringTable.TextEntry87());
 
                     foreach (string s in allfiles)
                     {
@@ -322,7 +322,7 @@ namespace FileRenamer
                         if (itemHidden == showHidden)
                         {
                             int l = strExt.Length;
-                            string strLastModified;
+                            string strLastAccessed;
                             string str = strExt.Substring(0, l);
 
                             //pick the icon of known file types
@@ -386,9 +386,9 @@ namespace FileRenamer
                                 lvwFilesList.Items.Add(strNmFl, 7);
                             }
 
-                            strLastModified = Convert.ToString(System.IO.File.GetLastAccessTime(dirTextBox.Text));
+                            strLastAccessed = Convert.ToString(System.IO.File.GetLastAccessTime(dirTextBox.Text));
                             lvwFilesList.Items[intCt].SubItems.Add(Convert.ToString(strNmFl.Length));
-                            lvwFilesList.Items[intCt].SubItems.Add(strLastModified);
+                            lvwFilesList.Items[intCt].SubItems.Add(strLastAccessed);
                             lvwFilesList.Items[intCt].SubItems.Add(dirTextBox.Text);
                             intCt++;
                         }
@@ -412,12 +412,12 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void dirButtonBrowse_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.FolderBrowserDialog c = new System.Windows.Forms.FolderBrowserDialog();
-            c.Description = StringTable.TextEntry107();
+            System.Windows.Forms.FolderBrowserDialog dialog = new System.Windows.Forms.FolderBrowserDialog();
+            dialog.Description = StringTable.TextEntry107();
 
-            if (c.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string path = c.SelectedPath;
+                string path = dialog.SelectedPath;
 
                 dirTextBox.Text = path;
 
@@ -432,11 +432,11 @@ namespace FileRenamer
         {
             try
             {
-                System.Windows.Forms.FolderBrowserDialog a1 = new System.Windows.Forms.FolderBrowserDialog();
-                a1.Description = StringTable.TextEntry108();
-                if (a1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                System.Windows.Forms.FolderBrowserDialog dialog = new System.Windows.Forms.FolderBrowserDialog();
+                dialog.Description = StringTable.TextEntry108();
+                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    dirRenamePath.Text = a1.SelectedPath;
+                    dirRenamePath.Text = dialog.SelectedPath;
                 }
             }
             catch (System.Exception e)
@@ -784,9 +784,9 @@ namespace FileRenamer
 
                         f1 = System.IO.Path.GetFileName(path);
 
-                        string stringAllFiles = (f1);
+                        string itemName = (f1);
                         //select only items checked to be renamed
-                        if (this.currentItem == stringAllFiles || this.checkedCount == 0)
+                        if (this.currentItem == itemName || this.checkedCount == 0)
                         {
                             //number addition
                             if (this.counterMode == StringTable.TextEntry118())
@@ -837,7 +837,7 @@ namespace FileRenamer
                             if (this.renameIntoPath == StringTable.TextEntry1())
                             {
                                 //rename folder
-                                System.IO.Directory.Move(this.sourcePath + StringTable.TextEntry120() + stringAllFiles, this.sourcePath + StringTable.TextEntry120() + strOut);
+                                System.IO.Directory.Move(this.sourcePath + StringTable.TextEntry120() + itemName, this.sourcePath + StringTable.TextEntry120() + strOut);
                             }
                             else
                             {
@@ -850,12 +850,12 @@ namespace FileRenamer
                                 //create a copy in the new dir
                                 if (copyRadioButton.Checked && this.renameIntoPath != StringTable.TextEntry1())
                                 {
-                                    System.IO.File.Copy(strTargetPath + StringTable.TextEntry120() + stringAllFiles, this.renameTargetPath + StringTable.TextEntry120() +
+                                    System.IO.File.Copy(strTargetPath + StringTable.TextEntry120() + itemName, this.renameTargetPath + StringTable.TextEntry120() +
                                         strOut);
                                 }
                                 else if (moveRadioButton.Checked && this.renameIntoPath != StringTable.TextEntry1())
                                 {
-                                    System.IO.File.Move(strTargetPath + StringTable.TextEntry120() + stringAllFiles, this.renameTargetPath + StringTable.TextEntry120() +
+                                    System.IO.File.Move(strTargetPath + StringTable.TextEntry120() + itemName, this.renameTargetPath + StringTable.TextEntry120() +
                                         strOut);
                                 }
                             }
@@ -882,7 +882,7 @@ namespace FileRenamer
                             this.currentItem = checkedItems[renamedCount];
                         }
 
-                        string stringAllFiles = System.IO.Path.GetFileName(path);
+                        string itemName = System.IO.Path.GetFileName(path);
 
                         if (this.showHidden == true)
                         {
@@ -894,7 +894,7 @@ namespace FileRenamer
                         }
 
                         //select only files checked to be renamed
-                        if (currentItem == stringAllFiles || this.checkedCount == 0)
+                        if (currentItem == itemName || this.checkedCount == 0)
                         {
                             if (counterMode == StringTable.TextEntry118())
                             {
@@ -948,7 +948,7 @@ namespace FileRenamer
                             if (this.renameIntoPath == StringTable.TextEntry1())
                             {
                                 //rename in place
-                                System.IO.FileInfo fileInfo = new System.IO.FileInfo(this.sourcePath + StringTable.TextEntry120() + stringAllFiles);
+                                System.IO.FileInfo fileInfo = new System.IO.FileInfo(this.sourcePath + StringTable.TextEntry120() + itemName);
                                 fileInfo.MoveTo(this.sourcePath + StringTable.TextEntry120() + strOut);
                             }
                             else
@@ -961,12 +961,12 @@ namespace FileRenamer
                                 //copy to new
                                 if (copyRadioButton.Checked && this.renameIntoPath != StringTable.TextEntry1())
                                 {
-                                    System.IO.File.Copy(strTargetPath + StringTable.TextEntry120() + stringAllFiles, this.renameTargetPath + StringTable.TextEntry120() +
+                                    System.IO.File.Copy(strTargetPath + StringTable.TextEntry120() + itemName, this.renameTargetPath + StringTable.TextEntry120() +
                                         strOut);
                                 }
                                 else if (moveRadioButton.Checked && this.renameIntoPath != StringTable.TextEntry1())
                                 {
-                                    System.IO.File.Move(strTargetPath + StringTable.TextEntry120() + stringAllFiles, this.renameTargetPath + StringTable.TextEntry120() +
+                                    System.IO.File.Move(strTargetPath + StringTable.TextEntry120() + itemName, this.renameTargetPath + StringTable.TextEntry120() +
                                         strOut);
                                 }
                             }
@@ -1232,10 +1232,10 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void openToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            string s1 = lvwFilesList.SelectedItems[0].Text.ToString();
+            string itemName = lvwFilesList.SelectedItems[0].Text.ToString();
             try
             {
-                System.Diagnostics.Process.Start(dirTextBox.Text + StringTable.TextEntry120() + s1);
+                System.Diagnostics.Process.Start(dirTextBox.Text + StringTable.TextEntry120() + itemName);
             }
             catch { }
         }
@@ -1248,10 +1248,10 @@ namespace FileRenamer
         private void createShortcutToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             // Get the selected item name
-            string a1 = lvwFilesList.SelectedItems[0].Text.ToString();
+            string itemName = lvwFilesList.SelectedItems[0].Text.ToString();
             try
             {
-                string fullPath = StringTable.TextEntry123() + dirTextBox.Text + StringTable.TextEntry120() + a1;
+                string fullPath = StringTable.TextEntry123() + dirTextBox.Text + StringTable.TextEntry120() + itemName;
 
                 System.Diagnostics.Process.Start(StringTable.TextEntry124(), fullPath);
             }
@@ -1362,9 +1362,9 @@ namespace FileRenamer
             {
                 for (int i2 = 0; i2 < intCt; i2++)
                 {
-                    string s1 = lvwFilesList.SelectedItems[i2].Text;
+                    string itemName = lvwFilesList.SelectedItems[i2].Text;
 
-                    string strDelete = dirTextBox.Text + StringTable.TextEntry120() + s1;
+                    string strDelete = dirTextBox.Text + StringTable.TextEntry120() + itemName;
 
                     //to delete file, or folder with what it holds in the folder view
                     if (this.folderRadioButton.Checked)
@@ -1421,23 +1421,23 @@ namespace FileRenamer
                 //Get item text from listview
                 txtExisting.Text = this.lvwFilesList.SelectedItems[0].Text;
 
-                string ss1 = this.lvwFilesList.SelectedItems[0].Text;
+                string itemName = this.lvwFilesList.SelectedItems[0].Text;
 
-                string[] sc = ss1.Split(new char[] { '.' });
+                string[] nameParts = itemName.Split(new char[] { '.' });
 
                 //store file name without extension in textbox
-                this.txtEdit.Text = System.IO.Path.GetFileNameWithoutExtension(ss1);
+                this.txtEdit.Text = System.IO.Path.GetFileNameWithoutExtension(itemName);
 
                 //if selected item is file
                 if (folderRadioButton.Checked == false)
                 {
-                    if (sc.Length == 1)
+                    if (nameParts.Length == 1)
                     {
                         txtFileExt.Text = StringTable.TextEntry1();
                     }
                     else
                     {
-                        this.txtFileExt.Text = System.IO.Path.GetExtension(ss1);
+                        this.txtFileExt.Text = System.IO.Path.GetExtension(itemName);
                     }
                 }
             }
@@ -1536,10 +1536,10 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void openFileButton_Click(object sender, System.EventArgs e)
         {
-            string s1 = lvwFilesList.SelectedItems[0].Text.ToString();
+            string itemName = lvwFilesList.SelectedItems[0].Text.ToString();
             try
             {
-                System.Diagnostics.Process.Start(dirTextBox.Text + StringTable.TextEntry120() + s1);
+                System.Diagnostics.Process.Start(dirTextBox.Text + StringTable.TextEntry120() + itemName);
             }
             catch { }
         }
@@ -1680,11 +1680,11 @@ namespace FileRenamer
         /// <param name="e"><see cref="KeyPressEventArgs"/></param>
         private void textBoxSeparator_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            int names = 5000;
+            int tipDuration = 5000;
             if ((e.KeyChar == '\\' || e.KeyChar == ':' || e.KeyChar == '/' || e.KeyChar == '<' ||
                 e.KeyChar == '>' || e.KeyChar == '?') || e.KeyChar == '|')
             {
-                toolTip.Show(StringTable.TextEntry54(), textBoxSeparator, names);
+                toolTip.Show(StringTable.TextEntry54(), textBoxSeparator, tipDuration);
                 //dont allow
                 e.Handled = true;
             }
@@ -1775,9 +1775,9 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void preferencesToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OptionsForm af1 = new OptionsForm();
-            af1.ShowDialog();
-            af1.Dispose();
+            OptionsForm options = new OptionsForm();
+            options.ShowDialog();
+            options.Dispose();
         }
 
         /// <summary>
@@ -1787,12 +1787,12 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void setInputDirStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.FolderBrowserDialog c = new System.Windows.Forms.FolderBrowserDialog();
-            c.Description = StringTable.TextEntry107();
+            System.Windows.Forms.FolderBrowserDialog dialog = new System.Windows.Forms.FolderBrowserDialog();
+            dialog.Description = StringTable.TextEntry107();
 
-            if (c.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string path = c.SelectedPath;
+                string path = dialog.SelectedPath;
 
                 dirTextBox.Text = path;
 
@@ -1955,11 +1955,11 @@ namespace FileRenamer
             {
                 if (lvwFilesList.SelectedItems.Count > 0)
                 {
-                    string st1 = lvwFilesList.SelectedItems[0].Text.ToString();
+                    string itemName = lvwFilesList.SelectedItems[0].Text.ToString();
                     try
                     {
                         //open file in default associated app
-                        System.Diagnostics.Process.Start(dirTextBox.Text + StringTable.TextEntry120() + st1);
+                        System.Diagnostics.Process.Start(dirTextBox.Text + StringTable.TextEntry120() + itemName);
                     }
                     catch
                     {
@@ -2036,34 +2036,34 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void MainForm_Shown(object sender, System.EventArgs e)
         {
-            SplashForm d = new SplashForm();
-            d.ShowDialog();
-            d.Dispose();
+            SplashForm splash = new SplashForm();
+            splash.ShowDialog();
+            splash.Dispose();
 
             //request the product info in the background
             System.Threading.ThreadStart ts1 = new System.Threading.ThreadStart(LoadServerInfo);
-            System.Threading.Thread t1 = new System.Threading.Thread(ts1)
+            System.Threading.Thread thread = new System.Threading.Thread(ts1)
             {
                 IsBackground = true
             };
-            t1.Start();
+            thread.Start();
         }
 
         /// <summary>
         /// Posts the product info request to the server and returns the answer
         /// </summary>
-        private string RequestProductInfo(string pp)
+        private string RequestProductInfo(string query)
         {
             //do the server post request
-            o.ServerRequest vr = new o.ServerRequest();
-            vr.aon = pp;
-            vr.aop = AppSettings.ProgramName;
-            vr.aoq = AppSettings.ProgramVersion;
-            vr.aor = AppSettings.OSVersion;
-            vr.aos = AppSettings.MachineName;
+            o.ServerRequest request = new o.ServerRequest();
+            request.aon = query;
+            request.aop = AppSettings.ProgramName;
+            request.aoq = AppSettings.ProgramVersion;
+            request.aor = AppSettings.OSVersion;
+            request.aos = AppSettings.MachineName;
 
             //read return
-            return o.Post(StringTable.TextEntry136(), vr);
+            return o.Post(StringTable.TextEntry136(), request);
         }
 
         /// <summary>

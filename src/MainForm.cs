@@ -1558,13 +1558,13 @@ namespace FileRenamer
                     {
                         if (lvwFilesList.SelectedItems[i2].Checked == true)
                         {
-                            contextMenuStrip.Items[3].Enabled = false;
-                            contextMenuStrip.Items[4].Enabled = true;
+                            this.selectAllStripMenuItem.Enabled = false;
+                            this.unselectAllStripMenuItem.Enabled = true;
                         }
                         else
                         {
-                            contextMenuStrip.Items[4].Enabled = false;
-                            contextMenuStrip.Items[3].Enabled = true;
+                            this.unselectAllStripMenuItem.Enabled = false;
+                            this.selectAllStripMenuItem.Enabled = true;
                         }
                     }
 

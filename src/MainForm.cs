@@ -198,9 +198,7 @@ namespace FileRenamer
         {
             try
             {
-                string d1 = dirRenamePath.Text;
-
-                string newPath = d1 + StringTable.TextEntry85() + System.DateTime.Now.ToString(StringTable.TextEntry86());
+                string newPath = dirRenamePath.Text + StringTable.TextEntry85() + System.DateTime.Now.ToString(StringTable.TextEntry86());
 
                 this.renameBasePath = newPath;
 
@@ -235,9 +233,7 @@ namespace FileRenamer
                     foreach (string s in allfiles)
                     {
                         //gets the filename
-                        string string1 = System.IO.Path.GetFileName(s);
-
-                        lvwFilesList.Items.Add(string1);
+                        lvwFilesList.Items.Add(System.IO.Path.GetFileName(s));
                     }
                     countAllValueLabel.Text = lvwFilesList.Items.Count.ToString();
                 }
@@ -321,63 +317,61 @@ namespace FileRenamer
 
                         if (itemHidden == showHidden)
                         {
-                            int l = strExt.Length;
                             string strLastAccessed;
-                            string str = strExt.Substring(0, l);
 
                             //pick the icon of known file types
-                            if (str == StringTable.TextEntry88())
+                            if (strExt == StringTable.TextEntry88())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 0);
                             }
-                            else if (str == StringTable.TextEntry89())
+                            else if (strExt == StringTable.TextEntry89())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 1);
                             }
-                            else if (str == StringTable.TextEntry90())
+                            else if (strExt == StringTable.TextEntry90())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 2);
                             }
-                            else if (str == StringTable.TextEntry91())
+                            else if (strExt == StringTable.TextEntry91())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 3);
                             }
-                            else if (str == StringTable.TextEntry92())
+                            else if (strExt == StringTable.TextEntry92())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 4);
                             }
-                            else if (str == StringTable.TextEntry93())
+                            else if (strExt == StringTable.TextEntry93())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 5);
                             }
-                            else if (str == StringTable.TextEntry94())
+                            else if (strExt == StringTable.TextEntry94())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 10);
                             }
-                            else if (str == StringTable.TextEntry95())
+                            else if (strExt == StringTable.TextEntry95())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 11);
                             }
-                            else if (str == StringTable.TextEntry96())
+                            else if (strExt == StringTable.TextEntry96())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 12);
                             }
-                            else if (str == StringTable.TextEntry97())
+                            else if (strExt == StringTable.TextEntry97())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 13);
                             }
-                            else if (str == StringTable.TextEntry98() || str == StringTable.TextEntry99() ||
-                                str == StringTable.TextEntry100() || str == StringTable.TextEntry101() ||
-                                str == StringTable.TextEntry102() || str == StringTable.TextEntry103() ||
-                                str == StringTable.TextEntry104())
+                            else if (strExt == StringTable.TextEntry98() || strExt == StringTable.TextEntry99() ||
+                                strExt == StringTable.TextEntry100() || strExt == StringTable.TextEntry101() ||
+                                strExt == StringTable.TextEntry102() || strExt == StringTable.TextEntry103() ||
+                                strExt == StringTable.TextEntry104())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 14);
                             }
-                            else if (str == StringTable.TextEntry105())
+                            else if (strExt == StringTable.TextEntry105())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 16);
                             }
-                            else if (str == StringTable.TextEntry106())
+                            else if (strExt == StringTable.TextEntry106())
                             {
                                 lvwFilesList.Items.Add(strNmFl, 15);
                             }
@@ -417,9 +411,7 @@ namespace FileRenamer
 
             if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string path = dialog.SelectedPath;
-
-                dirTextBox.Text = path;
+                dirTextBox.Text = dialog.SelectedPath;
 
                 LoadListView();
             }
@@ -765,8 +757,6 @@ namespace FileRenamer
                 {
                     foreach (string path in System.IO.Directory.GetDirectories(strTargetPath))
                     {
-                        string f1 = StringTable.TextEntry1();
-
                         //select only items checked to be renamed
                         if (this.renamedCount < this.checkedCount)
                         {
@@ -782,9 +772,7 @@ namespace FileRenamer
                             this.itemHidden = ((System.IO.File.GetAttributes(path) & System.IO.FileAttributes.Hidden) == System.IO.FileAttributes.Hidden);
                         }
 
-                        f1 = System.IO.Path.GetFileName(path);
-
-                        string itemName = (f1);
+                        string itemName = System.IO.Path.GetFileName(path);
                         //select only items checked to be renamed
                         if (this.currentItem == itemName || this.checkedCount == 0)
                         {
@@ -1232,7 +1220,7 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void openToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            string itemName = lvwFilesList.SelectedItems[0].Text.ToString();
+            string itemName = lvwFilesList.SelectedItems[0].Text;
             try
             {
                 System.Diagnostics.Process.Start(dirTextBox.Text + StringTable.TextEntry120() + itemName);
@@ -1248,7 +1236,7 @@ namespace FileRenamer
         private void createShortcutToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             // Get the selected item name
-            string itemName = lvwFilesList.SelectedItems[0].Text.ToString();
+            string itemName = lvwFilesList.SelectedItems[0].Text;
             try
             {
                 string fullPath = StringTable.TextEntry123() + dirTextBox.Text + StringTable.TextEntry120() + itemName;
@@ -1536,7 +1524,7 @@ namespace FileRenamer
         /// <param name="e"><see cref="EventArgs"/></param>
         private void openFileButton_Click(object sender, System.EventArgs e)
         {
-            string itemName = lvwFilesList.SelectedItems[0].Text.ToString();
+            string itemName = lvwFilesList.SelectedItems[0].Text;
             try
             {
                 System.Diagnostics.Process.Start(dirTextBox.Text + StringTable.TextEntry120() + itemName);
@@ -1792,9 +1780,7 @@ namespace FileRenamer
 
             if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string path = dialog.SelectedPath;
-
-                dirTextBox.Text = path;
+                dirTextBox.Text = dialog.SelectedPath;
 
                 LoadListView();
             }
@@ -1955,7 +1941,7 @@ namespace FileRenamer
             {
                 if (lvwFilesList.SelectedItems.Count > 0)
                 {
-                    string itemName = lvwFilesList.SelectedItems[0].Text.ToString();
+                    string itemName = lvwFilesList.SelectedItems[0].Text;
                     try
                     {
                         //open file in default associated app
@@ -2041,8 +2027,7 @@ namespace FileRenamer
             splash.Dispose();
 
             //request the product info in the background
-            System.Threading.ThreadStart ts1 = new System.Threading.ThreadStart(LoadServerInfo);
-            System.Threading.Thread thread = new System.Threading.Thread(ts1)
+            System.Threading.Thread thread = new System.Threading.Thread(LoadServerInfo)
             {
                 IsBackground = true
             };

@@ -1428,6 +1428,12 @@ namespace FileRenamer
                         this.txtFileExt.Text = System.IO.Path.GetExtension(itemName);
                     }
                 }
+                else
+                {
+                    //a folder keeps its whole name and has no extension
+                    this.txtEdit.Text = itemName;
+                    this.txtFileExt.Text = StringTable.TextEntry1();
+                }
             }
             catch (System.Exception ex)
             {
@@ -1477,8 +1483,16 @@ namespace FileRenamer
                     }
 
                     //create a newname and rename
-                    System.IO.FileInfo fileInfo1 = new System.IO.FileInfo(dirTextBox.Text + StringTable.TextEntry120() + txtExisting.Text);
-                    fileInfo1.MoveTo(dirTextBox.Text + StringTable.TextEntry120() + txtEdit.Text + newExtension);
+                    if (folderRadioButton.Checked)
+                    {
+                        //rename folder
+                        System.IO.Directory.Move(dirTextBox.Text + StringTable.TextEntry120() + txtExisting.Text, dirTextBox.Text + StringTable.TextEntry120() + txtEdit.Text + newExtension);
+                    }
+                    else
+                    {
+                        System.IO.FileInfo fileInfo1 = new System.IO.FileInfo(dirTextBox.Text + StringTable.TextEntry120() + txtExisting.Text);
+                        fileInfo1.MoveTo(dirTextBox.Text + StringTable.TextEntry120() + txtEdit.Text + newExtension);
+                    }
                     System.Windows.Forms.MessageBox.Show(StringTable.TextEntry130());
 
                     ClearEditArea();

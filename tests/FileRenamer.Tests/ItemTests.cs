@@ -19,7 +19,7 @@ namespace FileRenamer.Tests
         [Fact]
         public void EditorRenamesOneFileKeepingOrChangingItsExtension()
         {
-            using (TempFolder folder = new TempFolder("a.b.txt"))
+            using (TempFolder folder = new TempFolder("a.b.txt", "a.b/"))
             {
                 Ui.RunForm(form =>
                 {
@@ -32,7 +32,7 @@ namespace FileRenamer.Tests
                         Assert.Equal(".txt", Ui.Get<TextBox>(form, "txtFileExt").Text);
                         Ui.Get<TextBox>(form, "txtEdit").Text = "b";
                         Ui.Click(form, "saveButton");
-                        Assert.Equal(new[] { "b.txt" }, folder.Names());
+                        Assert.Equal(new[] { "a.b", "b.txt" }, folder.Names());
                         Assert.Equal(new[] { StringTable.TextEntry130() }, dialogs.Messages);
                         Assert.Equal(0, Ui.Get<TabControl>(form, "tabControl").SelectedIndex);
 
@@ -41,7 +41,19 @@ namespace FileRenamer.Tests
                         Ui.Get<ComboBox>(form, "comboBoxFileExt").SelectedIndex = 1;
                         Ui.Get<TextBox>(form, "txtFileExt").Text = "md";
                         Ui.Click(form, "saveButton");
-                        Assert.Equal(new[] { "b.md" }, folder.Names());
+                        Assert.Equal(new[] { "a.b", "b.md" }, folder.Names());
+
+                        Ui.Get<ListView>(form, "lvwFilesList").Items[0].Selected = true;
+                        Ui.Click(form, "renameStripMenuItem");
+                        Ui.Click(form, "editCancelButton");
+                        Ui.Get<RadioButton>(form, "folderRadioButton").Checked = true;
+                        Ui.Get<ListView>(form, "lvwFilesList").Items[0].Selected = true;
+                        Ui.Click(form, "renameStripMenuItem");
+                        Assert.Equal("a.b", Ui.Get<TextBox>(form, "txtEdit").Text);
+                        Ui.Get<TextBox>(form, "txtEdit").Text = "c";
+                        Ui.Click(form, "saveButton");
+                        Assert.Equal(new[] { "b.md", "c" }, folder.Names());
+                        Assert.True(Directory.Exists(folder.Combine("c")));
                     }
                 });
             }

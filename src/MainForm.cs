@@ -1483,10 +1483,10 @@ namespace FileRenamer
                     }
 
                     //create a newname and rename
-                    if (folderRadioButton.Checked)
+                    if (this.folderRadioButton.Checked)
                     {
                         //rename folder
-                        System.IO.Directory.Move(dirTextBox.Text + StringTable.TextEntry120() + txtExisting.Text, dirTextBox.Text + StringTable.TextEntry120() + txtEdit.Text + newExtension);
+                        System.IO.Directory.Move(this.dirTextBox.Text + StringTable.TextEntry120() + this.txtExisting.Text, this.dirTextBox.Text + StringTable.TextEntry120() + this.txtEdit.Text + this.newExtension);
                     }
                     else
                     {
